@@ -369,7 +369,7 @@ namespace rntmodro_.Tests
             Assert.Null(Record.Exception(() => Report(callout, "screen : PerformTask()", "ILBO0009", "no context")));
             UseSession(null);
             Assert.Null(Record.Exception(() => Report(callout, "screen : PerformTask()", "ILBO0009", "no entry")));
-            Assert.Equal(0, HttpContext.Current.Session.Count);
+            Assert.Empty(HttpContext.Current.Session);
             var other = new Message();
             UseSession(other);
             Assert.Null(Record.Exception(() => Report(callout, "screen : PerformTask()", "ILBO0009", "wrong type")));
