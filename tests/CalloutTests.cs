@@ -167,22 +167,24 @@ namespace rntmodro_.Tests
             IDataBroker broker = null;
             bool serviceResult = false;
             string url;
-            var results = new List<KeyValuePair<bool, string>>();
-            Action<bool, string> add = (ok, target) => results.Add(new KeyValuePair<bool, string>(ok, target));
-            add(((IILBO)callout).PerformTask("btnSave", "click", "", out url), url);
-            add(hooks.PerformTask_Start("btnSave", "click", "", out url, ref d), url);
-            add(hooks.PerformTask_Start("btnSave", "click", "", out url, ref table), url);
-            add(hooks.PerformTask_After_Context("btnSave", "click", "", out url, ref d, ref context, ref manager, ref message, ref launcher, ref broker), url);
-            add(hooks.PerformTask_After_Context("btnSave", "click", "", out url, ref table, ref context, ref manager, ref message, ref launcher, ref broker), url);
-            add(hooks.PerformTask_Before_ExecuteService("btnSave", "click", "", out url, ref d, ref context, ref manager, ref message, ref launcher, ref broker), url);
-            add(hooks.PerformTask_Before_ExecuteService("btnSave", "click", "", out url, ref table, ref context, ref manager, ref message, ref launcher, ref broker), url);
-            add(hooks.PerformTask_After_ExecuteService("btnSave", "click", "", out url, ref d, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
-            add(hooks.PerformTask_After_ExecuteService("btnSave", "click", "", out url, ref table, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
-            add(hooks.PerformTask_End("btnSave", "click", "", out url, ref d, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
-            add(hooks.PerformTask_End("btnSave", "click", "", out url, ref table, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
-            add(hooks.PerformTask_ErrHdlr("btnSave", "click", "", out url, ref d, ref error), url);
-            add(hooks.PerformTask_ErrHdlr("btnSave", "click", "", out url, ref table, ref error), url);
-            Assert.All(results, r => Assert.Equal(new KeyValuePair<bool, string>(true, ""), r));
+            Action<bool, string> check = (ok, target) =>
+            {
+                Assert.True(ok);
+                Assert.Equal("", target);
+            };
+            check(((IILBO)callout).PerformTask("btnSave", "click", "", out url), url);
+            check(hooks.PerformTask_Start("btnSave", "click", "", out url, ref d), url);
+            check(hooks.PerformTask_Start("btnSave", "click", "", out url, ref table), url);
+            check(hooks.PerformTask_After_Context("btnSave", "click", "", out url, ref d, ref context, ref manager, ref message, ref launcher, ref broker), url);
+            check(hooks.PerformTask_After_Context("btnSave", "click", "", out url, ref table, ref context, ref manager, ref message, ref launcher, ref broker), url);
+            check(hooks.PerformTask_Before_ExecuteService("btnSave", "click", "", out url, ref d, ref context, ref manager, ref message, ref launcher, ref broker), url);
+            check(hooks.PerformTask_Before_ExecuteService("btnSave", "click", "", out url, ref table, ref context, ref manager, ref message, ref launcher, ref broker), url);
+            check(hooks.PerformTask_After_ExecuteService("btnSave", "click", "", out url, ref d, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
+            check(hooks.PerformTask_After_ExecuteService("btnSave", "click", "", out url, ref table, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
+            check(hooks.PerformTask_End("btnSave", "click", "", out url, ref d, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
+            check(hooks.PerformTask_End("btnSave", "click", "", out url, ref table, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult), url);
+            check(hooks.PerformTask_ErrHdlr("btnSave", "click", "", out url, ref d, ref error), url);
+            check(hooks.PerformTask_ErrHdlr("btnSave", "click", "", out url, ref table, ref error), url);
             Assert.False(serviceResult);
         }
 
