@@ -1413,7 +1413,7 @@ namespace rntmodro_
             }
             catch (Exception ex)
             {
-                FillMessageObject("rntmodroent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rntmodroent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1426,7 +1426,7 @@ namespace rntmodro_
             }
             catch (Exception ex)
             {
-                FillMessageObject("rntmodroent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rntmodroent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1520,7 +1520,7 @@ namespace rntmodro_
             }
             catch (Exception ex)
             {
-                FillMessageObject("rntmodroent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rntmodroent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1533,7 +1533,7 @@ namespace rntmodro_
             }
             catch (Exception ex)
             {
-                FillMessageObject("rntmodroent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rntmodroent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1352,7 +1352,7 @@ namespace rntmodro_
 		    /*failure*/                   
 		    catch(Exception ex)              
 		    {                                
-	            FillMessageObject("rntmodrotcd : PreProcess1()", "ILBO0011",ex.Message);  
+	            FillMessageObject("rntmodrotcd : PreProcess2()", "ILBO0012",ex.Message);  
 		        throw new Exception(ex.Message,ex);                 
 		    }                                 
 		}
@@ -1365,7 +1365,7 @@ namespace rntmodro_
 		    /*failure*/                   
 		    catch(Exception ex)              
 		    {                                
-	            FillMessageObject("rntmodrotcd : PreProcess1()", "ILBO0011",ex.Message);  
+	            FillMessageObject("rntmodrotcd : PreProcess2()", "ILBO0012",ex.Message);  
 		        throw new Exception(ex.Message,ex);                 
 		    }                                 
 		}
@@ -1459,7 +1459,7 @@ namespace rntmodro_
 		    /*failure*/                   
 		    catch(Exception ex)              
 		    {                                
-	            FillMessageObject("rntmodrotcd : PreProcess1()", "ILBO0011",ex.Message);  
+	            FillMessageObject("rntmodrotcd : PreProcess3()", "ILBO0013",ex.Message);  
 		        throw new Exception(ex.Message,ex);                 
 		    }                                 
 		}
@@ -1472,7 +1472,7 @@ namespace rntmodro_
 		    /*failure*/                   
 		    catch(Exception ex)              
 		    {                                
-	            FillMessageObject("rntmodrotcd : PreProcess1()", "ILBO0011",ex.Message);  
+	            FillMessageObject("rntmodrotcd : PreProcess3()", "ILBO0013",ex.Message);  
 		        throw new Exception(ex.Message,ex);                 
 		    }                                 
 		}

@@ -1514,7 +1514,7 @@ namespace rntmodro_
             }
             catch (Exception exx)
             {
-                FillMessageObject("rntmodroterms : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("rntmodroterms : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1526,7 +1526,7 @@ namespace rntmodro_
             }
             catch (Exception exx)
             {
-                FillMessageObject("rntmodroterms : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("rntmodroterms : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1622,7 +1622,7 @@ namespace rntmodro_
             }
             catch (Exception exx)
             {
-                FillMessageObject("rntmodroterms : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("rntmodroterms : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1634,7 +1634,7 @@ namespace rntmodro_
             }
             catch (Exception exx)
             {
-                FillMessageObject("rntmodroterms : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("rntmodroterms : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
